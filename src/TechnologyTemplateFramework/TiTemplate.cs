@@ -1,0 +1,9 @@
+namespace Valdano.TruTops.CoreComponents.TechnologyTemplateFramework
+{
+	public interface TiTemplate
+	{
+		TiTemplateParameterSet ParameterSet { get; }
+
+		TiTemplatePropertySet Execute();
+	}
+}

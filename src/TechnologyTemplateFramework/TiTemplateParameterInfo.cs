@@ -1,0 +1,13 @@
+using System;
+
+namespace Valdano.TruTops.CoreComponents.TechnologyTemplateFramework
+{
+	public interface TiTemplateParameterInfo
+	{
+		string Name { get; }
+
+		Type Type { get; }
+
+		void SetValue(object value);
+	}
+}

@@ -1,0 +1,7 @@
+namespace Valdano.TruTops.CoreComponents.TechnologyTemplateFramework
+{
+	public interface TiTemplatePropertyInfo
+	{
+		object GetValue();
+	}
+}

@@ -1,0 +1,7 @@
+namespace Valdano.TruTops.CoreComponents.TechnologyTemplateFramework
+{
+	public interface TiTemplatePropertySet
+	{
+		TiTemplatePropertyInfo GetPropertyInfo(string name);
+	}
+}
