@@ -1,5 +1,6 @@
 using Valdano.TruTops.CoreComponents.TechnologyTemplateFramework;
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
@@ -89,9 +90,19 @@ namespace Valdano.TruTops.TechnologyTemplate
 					// Substring(3) removes the "txt" prefix set when the box was built.
 					TiTemplateParameterInfo paramInfo = mParameterSet.GetParameterInfo(txt.Name.Substring(3));
 					string value = txt.Text;
-					// Parsing uses the invariant culture, so decimals need a dot. Text that can't
-					// be converted throws here and the form stays open.
-					paramInfo.SetValue(Convert.ChangeType(value, paramInfo.Type, CultureInfo.InvariantCulture));
+					// Parsing uses the invariant culture, so decimals need a dot; an enum takes a
+					// member's name and a blank nullable is null. Text that can't be converted is
+					// reported and the form stays open.
+					try
+					{
+						paramInfo.SetValue(TypeDescriptor.GetConverter(paramInfo.Type).ConvertFromString(null, CultureInfo.InvariantCulture, value));
+					}
+					catch (Exception ex)
+					{
+						MessageBox.Show(this, ex.Message, this.Text);
+						txt.Focus();
+						return;
+					}
 				}
 			}
 			this.Close();

@@ -35,13 +35,17 @@ namespace Valdano.TruTops.TechnologyTemplate
 					{
 						// The references form always yields a list, empty if no folder was chosen,
 						// so the provider never gets null.
-						FrmAddReferences addReferencesDlg = new FrmAddReferences();
-						addReferencesDlg.ShowDialog();
-					
-						template = new TcTechnologyTemplateProvider().GetTemplateHostFromSourceFile(openfileDlg.FileName, addReferencesDlg.ReferencedAssemblies);
+						using (FrmAddReferences addReferencesDlg = new FrmAddReferences())
+						{
+							addReferencesDlg.ShowDialog();
+						
+							template = new TcTechnologyTemplateProvider().GetTemplateHostFromSourceFile(openfileDlg.FileName, addReferencesDlg.ReferencedAssemblies);
+						}
 
-						FrmParameterSet dlg = new FrmParameterSet(template.ParameterSet);
-						dlg.ShowDialog();
+						using (FrmParameterSet dlg = new FrmParameterSet(template.ParameterSet))
+						{
+							dlg.ShowDialog();
+						}
 					}
 				}
 				// Template stays null when the file dialog is cancelled, so nothing runs.
