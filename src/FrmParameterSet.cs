@@ -71,7 +71,7 @@ namespace Valdano.TruTops.TechnologyTemplate
 			Button btnSubmit = new Button();
 			btnSubmit.Dock = DockStyle.Fill;
 			btnSubmit.Text = "Submit";
-			btnSubmit.Click += this.CloseButtonClicked;
+			btnSubmit.Click += this.SubmitButtonClicked;
 			this.AcceptButton = btnSubmit;
 			// add to table layout
 			tblParameters.Controls.Add(btnSubmit, 1, rows);
@@ -80,7 +80,7 @@ namespace Valdano.TruTops.TechnologyTemplate
 			this.Size = new Size(tblParameters.Width + 20, tblParameters.Height + 50);
 		}
 
-		private void CloseButtonClicked(object sender, EventArgs e)
+		private void SubmitButtonClicked(object sender, EventArgs e)
 		{
 			foreach (Control control in tblParameters.Controls)
 			{
