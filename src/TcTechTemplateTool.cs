@@ -8,7 +8,7 @@ namespace Valdano.TruTops.TechnologyTemplate
 	{
 		#region Fields
 
-		private readonly SpaceClaim.Api.V16.Display.Graphic mGraphics;
+		private readonly SpaceClaim.Api.V16.Display.Graphic mGraphic;
 		private TcApplyLoop mLoop;
 
 		#endregion
@@ -18,7 +18,7 @@ namespace Valdano.TruTops.TechnologyTemplate
 		public TcTechTemplateTool(SpaceClaim.Api.V16.Display.Graphic graphic)
 			: base(SpaceClaim.Api.V16.InteractionMode.Solid)
 		{
-			mGraphics = graphic;
+			mGraphic = graphic;
 			mLoop = new TcApplyLoop("TechTemplateTest");
 		}
 
@@ -31,7 +31,7 @@ namespace Valdano.TruTops.TechnologyTemplate
 		/// </summary>
 		protected override bool OnMouseUp(Point cursorPos, SpaceClaim.Api.V16.Geometry.Line cursorRay, MouseButtons button)
 		{
-			this.Rendering = mGraphics;
+			this.Rendering = mGraphic;
 			return mLoop.Apply();
 		}
 

@@ -58,10 +58,10 @@ namespace Valdano.TruTops.TechnologyTemplate
 				{
 					// Only an "@Result" value that is a Graphic is shown; any other result is
 					// ignored.
-					Graphic graphics = output.GetPropertyInfo("@Result").GetValue() as Graphic;
-					if (graphics != null)
+					Graphic graphic = output.GetPropertyInfo("@Result").GetValue() as Graphic;
+					if (graphic != null)
 					{
-						TcTechTemplateTool myTool = new TcTechTemplateTool(graphics);
+						TcTechTemplateTool myTool = new TcTechTemplateTool(graphic);
 						SpaceClaim.Api.V16.Window.ActiveWindow.SetTool(myTool);
 					}
 				}
