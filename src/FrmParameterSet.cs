@@ -89,13 +89,12 @@ namespace Valdano.TruTops.TechnologyTemplate
 				{
 					// Substring(3) removes the "txt" prefix set when the box was built.
 					TiTemplateParameterInfo paramInfo = mParameterSet.GetParameterInfo(txt.Name.Substring(3));
-					string value = txt.Text;
 					// Parsing uses the invariant culture, so decimals need a dot; an enum takes a
 					// member's name and a blank nullable is null. Text that can't be converted is
 					// reported and the form stays open.
 					try
 					{
-						paramInfo.SetValue(TypeDescriptor.GetConverter(paramInfo.Type).ConvertFromString(null, CultureInfo.InvariantCulture, value));
+						paramInfo.SetValue(TypeDescriptor.GetConverter(paramInfo.Type).ConvertFromString(null, CultureInfo.InvariantCulture, txt.Text));
 					}
 					catch (Exception ex)
 					{

@@ -61,8 +61,7 @@ namespace Valdano.TruTops.TechnologyTemplate
 					Graphic graphic = output.GetPropertyInfo("@Result").GetValue() as Graphic;
 					if (graphic != null)
 					{
-						TcTechTemplateTool myTool = new TcTechTemplateTool(graphic);
-						SpaceClaim.Api.V16.Window.ActiveWindow.SetTool(myTool);
+						SpaceClaim.Api.V16.Window.ActiveWindow.SetTool(new TcTechTemplateTool(graphic));
 					}
 				}
 			}
